@@ -396,6 +396,19 @@ namespace Calc
 		}
 		private bool InputValidate()
 		{
+			double dValue;
+			System.Windows.Forms.TextBox[] inputs = {
+				textBoxCaseACommonMainDelay, textBoxCaseACommonSubDelay, textBoxCaseACommonWSWait, textBoxCaseACommonTotalTime,
+				textBoxCaseAAutoAT, textBoxCaseAAutoDualRate, textBoxCaseAAutoSTP, textBoxCaseAAutoHaste, textBoxCaseAAutoDoubleRate, textBoxCaseAAutoTripleRate,
+				textBoxCaseAWSAT, textBoxCaseAWSDualRate, textBoxCaseAWSSTP, textBoxCaseAWSHit, textBoxCaseAWSDoubleRate, textBoxCaseAWSTripleRate
+			};
+
+			// Every box must hold text that double.Parse below accepts.
+			foreach (System.Windows.Forms.TextBox input in inputs) {
+				if (!double.TryParse(input.Text, out dValue)) {
+					return false;
+				}
+			}
 			return true;
 		}
 

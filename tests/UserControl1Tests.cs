@@ -11,6 +11,10 @@ namespace Calc.Tests
 			"textBoxCaseAAutoAT", "textBoxCaseAAutoDualRate", "textBoxCaseAAutoSTP", "textBoxCaseAAutoHaste", "textBoxCaseAAutoDoubleRate", "textBoxCaseAAutoTripleRate",
 			"textBoxCaseAWSAT", "textBoxCaseAWSDualRate", "textBoxCaseAWSSTP", "textBoxCaseAWSHit", "textBoxCaseAWSDoubleRate", "textBoxCaseAWSTripleRate",
 		};
+		private static readonly string[] ResultNames = {
+			"textBoxCaseAResultAutoTurnCount", "textBoxCaseAResultAttackCount", "textBoxCaseAResultWSCount", "textBoxCaseAResultTotalDam",
+			"textBoxCaseAResultHasteAutoDelay", "textBoxCaseAResultAutoTP", "textBoxCaseAResultWSTP", "textBoxCaseAResultWSTPChild",
+		};
 
 		private static System.Windows.Forms.Form Host()
 		{
@@ -75,6 +79,21 @@ namespace Calc.Tests
 				Assert.Equal(Result(form, "textBoxCaseAResultAttackCount") * 100 + wsCount * 500, Result(form, "textBoxCaseAResultTotalDam"));
 				// Time alone gives 27 turns (27 * 367 = 9909); a WS before the last one pushes it past 10000.
 				Assert.True(Result(form, "textBoxCaseAResultAutoTurnCount") < 27);
+			}
+		}
+
+		[Fact]
+		public void CompareWithAnEmptyBoxStopsAndKeepsTheResults()
+		{
+			using (System.Windows.Forms.Form form = Host()) {
+				Fill(form, "240", "192", "30", "1000", "100", "0", "10", "15", "0", "0", "500", "0", "10", "2", "0", "0");
+				Compare(form);
+				string[] before = System.Array.ConvertAll(ResultNames, name => Find(form, name).Text);
+
+				Find(form, "textBoxCaseACommonTotalTime").Text = "";
+				Compare(form);
+
+				Assert.Equal(before, System.Array.ConvertAll(ResultNames, name => Find(form, name).Text));
 			}
 		}
 
