@@ -11,6 +11,8 @@ namespace Calc.Tests
 			"textBoxCaseAAutoAT", "textBoxCaseAAutoDualRate", "textBoxCaseAAutoSTP", "textBoxCaseAAutoHaste", "textBoxCaseAAutoDoubleRate", "textBoxCaseAAutoTripleRate",
 			"textBoxCaseAWSAT", "textBoxCaseAWSDualRate", "textBoxCaseAWSSTP", "textBoxCaseAWSHit", "textBoxCaseAWSDoubleRate", "textBoxCaseAWSTripleRate",
 		};
+		// Main delay 240 + sub delay 192, haste 15, store TP 10 on both sides: final delay 367.
+		private static readonly string[] Example = { "240", "192", "30", "1000", "100", "0", "10", "15", "0", "0", "500", "0", "10", "2", "0", "0" };
 		private static readonly string[] ResultNames = {
 			"textBoxCaseAResultAutoTurnCount", "textBoxCaseAResultAttackCount", "textBoxCaseAResultWSCount", "textBoxCaseAResultTotalDam",
 			"textBoxCaseAResultHasteAutoDelay", "textBoxCaseAResultAutoTP", "textBoxCaseAResultWSTP", "textBoxCaseAResultWSTPChild",
@@ -50,7 +52,7 @@ namespace Calc.Tests
 		public void CompareFillsTheEightResults()
 		{
 			using (System.Windows.Forms.Form form = Host()) {
-				Fill(form, "240", "192", "30", "1000", "100", "0", "10", "15", "0", "0", "500", "0", "10", "2", "0", "0");
+				Fill(form, Example);
 				Compare(form);
 
 				Assert.Equal("367", Find(form, "textBoxCaseAResultHasteAutoDelay").Text);
@@ -86,7 +88,7 @@ namespace Calc.Tests
 		public void CompareWithAnEmptyBoxStopsAndKeepsTheResults()
 		{
 			using (System.Windows.Forms.Form form = Host()) {
-				Fill(form, "240", "192", "30", "1000", "100", "0", "10", "15", "0", "0", "500", "0", "10", "2", "0", "0");
+				Fill(form, Example);
 				Compare(form);
 				string[] before = System.Array.ConvertAll(ResultNames, name => Find(form, name).Text);
 
