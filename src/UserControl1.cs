@@ -152,11 +152,11 @@ namespace Calc
 		private void buttonCompare_Click(System.Object sender, System.EventArgs e)
 		{
 			double MainDelay, SubDelay, TotalDam;
-			double WSHit, WSWait, HasteMainAutoDelay, SubDelayF, MainDelayF;
+			double WSHit, WSWait, HasteMainAutoDelay, AutoDelay, WSDelay;
 			double TurnCount, AutoTurnCount, AttackCount, WSCount, TotalTime, TotalTP;
 			double MainAT, MainDual, MainSTP, MainHaste, MainDouble, MainTriple;
-			double SubAT, WSTP;
-			double WSAT, WSDual, WSSTP2, WSDouble, WSTriple, WSTPChild;
+			double AutoTP, WSTP;
+			double WSAT, WSDual, WSSTP, WSDouble, WSTriple, WSTPChild;
 			double wsExtend;
 			bool bFlag;
 
@@ -195,29 +195,29 @@ namespace Calc
 			//WS
 			WSAT = double.Parse(textBoxCaseAWSAT.Text);
 			WSDual = double.Parse(textBoxCaseAWSDualRate.Text);
-			WSSTP2 = double.Parse(textBoxCaseAWSSTP.Text);
+			WSSTP = double.Parse(textBoxCaseAWSSTP.Text);
 			WSHit = double.Parse(textBoxCaseAWSHit.Text);
 			WSDouble = double.Parse(textBoxCaseAWSDoubleRate.Text);
 			WSTriple = double.Parse(textBoxCaseAWSTripleRate.Text);
 
 			//計算処理
-			SubDelayF = Math.Floor((MainDelay + SubDelay) * ((100 - MainDual) / 100));
-			MainDelayF = Math.Floor((MainDelay + SubDelay) * ((100 - WSDual) / 100));
+			AutoDelay = Math.Floor((MainDelay + SubDelay) * ((100 - MainDual) / 100));
+			WSDelay = Math.Floor((MainDelay + SubDelay) * ((100 - WSDual) / 100));
 
 			// TP per auto hit: 5 + (delay/2 - 180) * 1.5 / 180, floored to 0.1, then scaled by
 			// Store TP and floored to 0.1 again. With delay 432: 216 - 180 = 36, 36 * 1.5 / 180 =
 			// 0.3, giving 5.3; with STP 10, 5.3 * 1.1 = 5.83, which floors to 5.8.
-			SubAT = Math.Floor(Math.Floor((5 + (SubDelayF / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + MainSTP) / 100) * 10) / 10;
+			AutoTP = Math.Floor(Math.Floor((5 + (AutoDelay / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + MainSTP) / 100) * 10) / 10;
 			// Same formula as the auto TP, but built from the WS-side delay and WS Store TP. It is
 			// credited only for the first two weapon-skill hits.
-			WSTP = Math.Floor(Math.Floor((5 + (MainDelayF / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + WSSTP2) / 100) * 10) / 10;
+			WSTP = Math.Floor(Math.Floor((5 + (WSDelay / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + WSSTP) / 100) * 10) / 10;
 			// TP for each further weapon-skill hit is a flat 1 scaled by Store TP and floored to
 			// 0.1. With STP 10 that gives 1.1.
-			WSTPChild = Math.Floor((100 + WSSTP2) / 100 * 10) / 10;
+			WSTPChild = Math.Floor((100 + WSSTP) / 100 * 10) / 10;
 
 			// Haste cuts the dual-reduced delay and the result is floored. For example, 432 with
 			// 15 haste gives 367.2, which floors to 367.
-			HasteMainAutoDelay = Math.Floor(SubDelayF * ((100 - MainHaste) / 100));
+			HasteMainAutoDelay = Math.Floor(AutoDelay * ((100 - MainHaste) / 100));
 			// MainDelay is reused from here on as the countdown to the next turn. The parsed input
 			// value is no longer needed.
 			MainDelay = HasteMainAutoDelay;
@@ -235,13 +235,13 @@ namespace Calc
 					// Each turn starts with two swings, each rolled for a hit on its own.
 					if (Rand.Next(1, 101) <= 95) {
 						AttackCount++;
-						TotalTP = TotalTP + SubAT;
+						TotalTP = TotalTP + AutoTP;
 						TotalDam = TotalDam + MainAT;
 					}
 					
 					if (Rand.Next(1, 101) <= 95) {
 						AttackCount++;
-						TotalTP = TotalTP + SubAT;
+						TotalTP = TotalTP + AutoTP;
 						TotalDam = TotalDam + MainAT;
 					}
 
@@ -250,18 +250,18 @@ namespace Calc
 					if (MainTriple >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
-							TotalTP = TotalTP + SubAT;
+							TotalTP = TotalTP + AutoTP;
 							TotalDam = TotalDam + MainAT;
 						}
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
-							TotalTP = TotalTP + SubAT;
+							TotalTP = TotalTP + AutoTP;
 							TotalDam = TotalDam + MainAT;
 						}
 					} else if (MainDouble >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
-							TotalTP = TotalTP + SubAT;
+							TotalTP = TotalTP + AutoTP;
 							TotalDam = TotalDam + MainAT;
 						}
 					}
@@ -269,18 +269,18 @@ namespace Calc
 					if (MainTriple >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
-							TotalTP = TotalTP + SubAT;
+							TotalTP = TotalTP + AutoTP;
 							TotalDam = TotalDam + MainAT;
 						}
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
-							TotalTP = TotalTP + SubAT;
+							TotalTP = TotalTP + AutoTP;
 							TotalDam = TotalDam + MainAT;
 						}
 					} else if (MainDouble >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
-							TotalTP = TotalTP + SubAT;
+							TotalTP = TotalTP + AutoTP;
 							TotalDam = TotalDam + MainAT;
 						}
 					}
@@ -389,7 +389,7 @@ namespace Calc
 			textBoxCaseAResultTotalDam.Text = TotalDam.ToString();
 			textBoxCaseAResultHasteAutoDelay.Text = HasteMainAutoDelay.ToString();
 			// Per-hit TP values are shown to one decimal, matching the 0.1 flooring above.
-			textBoxCaseAResultAutoTP.Text = SubAT.ToString("0.0");
+			textBoxCaseAResultAutoTP.Text = AutoTP.ToString("0.0");
 			textBoxCaseAResultWSTP.Text = WSTP.ToString("0.0");
 			textBoxCaseAResultWSTPChild.Text = WSTPChild.ToString("0.0");
 
