@@ -158,15 +158,12 @@ namespace Calc
 			double AutoTP, WSTP;
 			double WSAT, WSDual, WSSTP, WSDouble, WSTriple, WSTPChild;
 			double wsExtend;
-			bool bFlag;
 
 			// A new time-seeded generator is made per click, so repeated runs with the same inputs
 			// give different totals.
 			System.Random Rand = new System.Random();
 
-			bFlag = InputValidate();
-
-			if (!bFlag) {
+			if (!InputValidate()) {
 				return;
 			}
 			
