@@ -157,7 +157,7 @@ namespace Calc
 			double MainAT, MainDual, MainSTP, MainHaste, MainDouble, MainTriple;
 			double AutoTP, WSTP;
 			double WSAT, WSDual, WSSTP, WSDouble, WSTriple, WSTPChild;
-			double wsExtend;
+			double WSSwingCount;
 
 			// A new time-seeded generator is made per click, so repeated runs with the same inputs
 			// give different totals.
@@ -294,20 +294,20 @@ namespace Calc
 						MainDelay = MainDelay + WSWait;
 						TotalTP = 0;
 
-						wsExtend = 0;
+						WSSwingCount = 0;
 
 						// Every swing, auto or weapon skill, lands on a fixed 95 in 100 roll. A
-						// miss adds nothing but still counts toward wsExtend.
+						// miss adds nothing but still counts toward WSSwingCount.
 						if (Rand.Next(1, 101) <= 95) {
 							TotalTP = TotalTP + WSTP;
 						}
-						// wsExtend counts the weapon skill's swings, hit or missed, so extra
+						// WSSwingCount counts the weapon skill's swings, hit or missed, so extra
 						// swings can be capped at 8.
-						wsExtend++;
+						WSSwingCount++;
 						if (Rand.Next(1, 101) <= 95) {
 							TotalTP = TotalTP + WSTP;
 						}
-						wsExtend++;
+						WSSwingCount++;
 
 
 
@@ -318,31 +318,31 @@ namespace Calc
 							if (Rand.Next(1, 101) <= 95) {
 								TotalTP = TotalTP + WSTPChild;
 							}
-							wsExtend++;
+							WSSwingCount++;
 						}
 
 						//トリプル
 						if (WSTriple >= Rand.Next(1,101)) {
-							if (wsExtend + 2 <= 8) {
+							if (WSSwingCount + 2 <= 8) {
 
 								if (Rand.Next(1, 101) <= 95) {
 
 									TotalTP = TotalTP + WSTPChild;
 								}
-								wsExtend++;
+								WSSwingCount++;
 								if (Rand.Next(1, 101) <= 95) {
 
 									TotalTP = TotalTP + WSTPChild;
 								}
-								wsExtend++;
+								WSSwingCount++;
 
 							}
 						} else if (WSDouble >= Rand.Next(1,101)) {
-							if (wsExtend + 1 <= 8) {
+							if (WSSwingCount + 1 <= 8) {
 								if (Rand.Next(1, 101) <= 95) {
 									TotalTP = TotalTP + WSTPChild;
 								}
-								wsExtend++;
+								WSSwingCount++;
 							}
 						}
 
@@ -351,26 +351,26 @@ namespace Calc
 
 						//トリプル
 						if (WSTriple >= Rand.Next(1,101)) {
-							if (wsExtend + 2 <= 8) {
+							if (WSSwingCount + 2 <= 8) {
 
 								if (Rand.Next(1, 101) <= 95) {
 							
 									TotalTP = TotalTP + WSTPChild;
 								}
-								wsExtend++;
+								WSSwingCount++;
 								if (Rand.Next(1, 101) <= 95) {
 							
 									TotalTP = TotalTP + WSTPChild;
 								}
-								wsExtend++;
+								WSSwingCount++;
 
 							}
 						} else if (WSDouble >= Rand.Next(1,101)) {
-							if (wsExtend + 1 <= 8) {
+							if (WSSwingCount + 1 <= 8) {
 								if (Rand.Next(1, 101) <= 95) {
 									TotalTP = TotalTP + WSTPChild;
 								}
-								wsExtend++;
+								WSSwingCount++;
 							}
 						}
 					}
