@@ -154,7 +154,7 @@ namespace Calc
 			double MainDelay, SubDelay, TotalDam;
 			double WSHit, WSWait, HasteMainAutoDelay, AutoDelay, WSDelay;
 			double TurnCount, AutoTurnCount, AttackCount, WSCount, TotalTime, TotalTP;
-			double MainAT, MainDual, MainSTP, MainHaste, MainDouble, MainTriple;
+			double AutoAT, AutoDual, AutoSTP, AutoHaste, AutoDouble, AutoTriple;
 			double AutoTP, WSTP;
 			double WSAT, WSDual, WSSTP, WSDouble, WSTriple, WSTPChild;
 			double WSSwingCount;
@@ -181,12 +181,12 @@ namespace Calc
 			TotalTime = double.Parse(textBoxCaseACommonTotalTime.Text);
 
 			//Auto
-			MainAT = double.Parse(textBoxCaseAAutoAT.Text);
-			MainDual = double.Parse(textBoxCaseAAutoDualRate.Text);
-			MainSTP = double.Parse(textBoxCaseAAutoSTP.Text);
-			MainHaste = double.Parse(textBoxCaseAAutoHaste.Text);
-			MainDouble = double.Parse(textBoxCaseAAutoDoubleRate.Text);
-			MainTriple = double.Parse(textBoxCaseAAutoTripleRate.Text);
+			AutoAT = double.Parse(textBoxCaseAAutoAT.Text);
+			AutoDual = double.Parse(textBoxCaseAAutoDualRate.Text);
+			AutoSTP = double.Parse(textBoxCaseAAutoSTP.Text);
+			AutoHaste = double.Parse(textBoxCaseAAutoHaste.Text);
+			AutoDouble = double.Parse(textBoxCaseAAutoDoubleRate.Text);
+			AutoTriple = double.Parse(textBoxCaseAAutoTripleRate.Text);
 
 
 			//WS
@@ -198,13 +198,13 @@ namespace Calc
 			WSTriple = double.Parse(textBoxCaseAWSTripleRate.Text);
 
 			//計算処理
-			AutoDelay = Math.Floor((MainDelay + SubDelay) * ((100 - MainDual) / 100));
+			AutoDelay = Math.Floor((MainDelay + SubDelay) * ((100 - AutoDual) / 100));
 			WSDelay = Math.Floor((MainDelay + SubDelay) * ((100 - WSDual) / 100));
 
 			// TP per auto hit: 5 + (delay/2 - 180) * 1.5 / 180, floored to 0.1, then scaled by
 			// Store TP and floored to 0.1 again. With delay 432: 216 - 180 = 36, 36 * 1.5 / 180 =
 			// 0.3, giving 5.3; with STP 10, 5.3 * 1.1 = 5.83, which floors to 5.8.
-			AutoTP = Math.Floor(Math.Floor((5 + (AutoDelay / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + MainSTP) / 100) * 10) / 10;
+			AutoTP = Math.Floor(Math.Floor((5 + (AutoDelay / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + AutoSTP) / 100) * 10) / 10;
 			// Same formula as the auto TP, but built from the WS-side delay and WS Store TP. It is
 			// credited only for the first two weapon-skill hits.
 			WSTP = Math.Floor(Math.Floor((5 + (WSDelay / 2 - 180) * 1.5 / 180) * 10) / 10 * ((100 + WSSTP) / 100) * 10) / 10;
@@ -214,7 +214,7 @@ namespace Calc
 
 			// Haste cuts the dual-reduced delay and the result is floored. For example, 432 with
 			// 15 haste gives 367.2, which floors to 367.
-			HasteMainAutoDelay = Math.Floor(AutoDelay * ((100 - MainHaste) / 100));
+			HasteMainAutoDelay = Math.Floor(AutoDelay * ((100 - AutoHaste) / 100));
 			// MainDelay is reused from here on as the countdown to the next turn. The parsed input
 			// value is no longer needed.
 			MainDelay = HasteMainAutoDelay;
@@ -233,52 +233,52 @@ namespace Calc
 					if (Rand.Next(1, 101) <= 95) {
 						AttackCount++;
 						TotalTP = TotalTP + AutoTP;
-						TotalDam = TotalDam + MainAT;
+						TotalDam = TotalDam + AutoAT;
 					}
 					
 					if (Rand.Next(1, 101) <= 95) {
 						AttackCount++;
 						TotalTP = TotalTP + AutoTP;
-						TotalDam = TotalDam + MainAT;
+						TotalDam = TotalDam + AutoAT;
 					}
 
 					// Triple is rolled before double and adds two swings; double adds one. This
 					// block repeats below so each hand gets its own multi-attack roll.
-					if (MainTriple >= Rand.Next(1,101)) {
+					if (AutoTriple >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
 							TotalTP = TotalTP + AutoTP;
-							TotalDam = TotalDam + MainAT;
+							TotalDam = TotalDam + AutoAT;
 						}
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
 							TotalTP = TotalTP + AutoTP;
-							TotalDam = TotalDam + MainAT;
+							TotalDam = TotalDam + AutoAT;
 						}
-					} else if (MainDouble >= Rand.Next(1,101)) {
+					} else if (AutoDouble >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
 							TotalTP = TotalTP + AutoTP;
-							TotalDam = TotalDam + MainAT;
+							TotalDam = TotalDam + AutoAT;
 						}
 					}
 
-					if (MainTriple >= Rand.Next(1,101)) {
+					if (AutoTriple >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
 							TotalTP = TotalTP + AutoTP;
-							TotalDam = TotalDam + MainAT;
+							TotalDam = TotalDam + AutoAT;
 						}
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
 							TotalTP = TotalTP + AutoTP;
-							TotalDam = TotalDam + MainAT;
+							TotalDam = TotalDam + AutoAT;
 						}
-					} else if (MainDouble >= Rand.Next(1,101)) {
+					} else if (AutoDouble >= Rand.Next(1,101)) {
 						if (Rand.Next(1, 101) <= 95) {
 							AttackCount++;
 							TotalTP = TotalTP + AutoTP;
-							TotalDam = TotalDam + MainAT;
+							TotalDam = TotalDam + AutoAT;
 						}
 					}
 
