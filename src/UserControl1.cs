@@ -152,7 +152,7 @@ namespace Calc
 		private void buttonCompare_Click(System.Object sender, System.EventArgs e)
 		{
 			double MainDelay, SubDelay, TotalDam;
-			double WSHit, WSWait, HasteMainAutoDelay, AutoDelay, WSDelay;
+			double WSHit, WSWait, HasteAutoDelay, AutoDelay, WSDelay;
 			double TurnCount, AutoTurnCount, AttackCount, WSCount, TotalTime, TotalTP;
 			double AutoAT, AutoDual, AutoSTP, AutoHaste, AutoDouble, AutoTriple;
 			double AutoTP, WSTP;
@@ -214,10 +214,10 @@ namespace Calc
 
 			// Haste cuts the dual-reduced delay and the result is floored. For example, 432 with
 			// 15 haste gives 367.2, which floors to 367.
-			HasteMainAutoDelay = Math.Floor(AutoDelay * ((100 - AutoHaste) / 100));
+			HasteAutoDelay = Math.Floor(AutoDelay * ((100 - AutoHaste) / 100));
 			// MainDelay is reused from here on as the countdown to the next turn. The parsed input
 			// value is no longer needed.
-			MainDelay = HasteMainAutoDelay;
+			MainDelay = HasteAutoDelay;
 
 			// One pass is one time unit. The bound is inclusive, so a TotalTime of 100 runs 101
 			// units, and the countdown starts at the full hasted delay, so the first turn comes
@@ -227,7 +227,7 @@ namespace Calc
 				if (MainDelay <= 0) {
 
 					AutoTurnCount++;
-					MainDelay = HasteMainAutoDelay;
+					MainDelay = HasteAutoDelay;
 
 					// Each turn starts with two swings, each rolled for a hit on its own.
 					if (Rand.Next(1, 101) <= 95) {
@@ -384,7 +384,7 @@ namespace Calc
 			textBoxCaseAResultAttackCount.Text = AttackCount.ToString();
 			textBoxCaseAResultWSCount.Text = WSCount.ToString();
 			textBoxCaseAResultTotalDam.Text = TotalDam.ToString();
-			textBoxCaseAResultHasteAutoDelay.Text = HasteMainAutoDelay.ToString();
+			textBoxCaseAResultHasteAutoDelay.Text = HasteAutoDelay.ToString();
 			// Per-hit TP values are shown to one decimal, matching the 0.1 flooring above.
 			textBoxCaseAResultAutoTP.Text = AutoTP.ToString("0.0");
 			textBoxCaseAResultWSTP.Text = WSTP.ToString("0.0");
