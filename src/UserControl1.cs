@@ -153,7 +153,7 @@ namespace Calc
 		{
 			double MainDelay, SubDelay, TotalDam;
 			double WSHit, WSWait, HasteAutoDelay, AutoDelay, WSDelay;
-			double TurnCount, AutoTurnCount, AttackCount, WSCount, TotalTime, TotalTP;
+			double ElapsedTime, AutoTurnCount, AttackCount, WSCount, TotalTime, TotalTP;
 			double AutoAT, AutoDual, AutoSTP, AutoHaste, AutoDouble, AutoTriple;
 			double AutoTP, WSTP;
 			double WSAT, WSDual, WSSTP, WSDouble, WSTriple, WSTPChild;
@@ -171,7 +171,7 @@ namespace Calc
 			TotalTP = 0;
 			AutoTurnCount = 0;
 			AttackCount = 0;
-			TurnCount = 0;
+			ElapsedTime = 0;
 			WSCount = 0;
 
 			//Common
@@ -222,7 +222,7 @@ namespace Calc
 			// One pass is one time unit. The bound is inclusive, so a TotalTime of 100 runs 101
 			// units, and the countdown starts at the full hasted delay, so the first turn comes
 			// only after that many units.
-			while (TotalTime >= TurnCount) {
+			while (TotalTime >= ElapsedTime) {
 				// A hasted delay of zero or less makes a turn fire on every unit.
 				if (MainDelay <= 0) {
 
@@ -376,7 +376,7 @@ namespace Calc
 					}
 
 				}
-				TurnCount++;
+				ElapsedTime++;
 				MainDelay--;
 			}
 
